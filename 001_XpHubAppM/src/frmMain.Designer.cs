@@ -2,24 +2,6 @@ namespace XpHubAppM
 {
     partial class frmMain
     {
-        /// <summary>
-        /// 필수 디자이너 변수입니다.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-        
-        /// <summary>
-        /// 사용 중인 모든 리소스를 정리합니다.
-        /// </summary>
-        /// <param name="disposing">관리되는 리소스를 삭제해야 하면 true이고, 그렇지 않으면 false입니다.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         #region Windows Form 디자이너에서 생성한 코드
 
         /// <summary>
@@ -1682,81 +1664,5 @@ namespace XpHubAppM
         }
 
         #endregion
-
-        private System.Windows.Forms.ToolTip toolTip;
-        private XpHubM_Controls.uPanel uButtom;
-        private System.Windows.Forms.Label lb_Info;
-        private System.Windows.Forms.Label lb_APT_INFO;
-        private XpHubM_Controls.uTab uTab1;
-        private XpHubM_Controls.uTabPage menu_99;
-        private XpHubM_Controls.uPanel uPanel2;
-        private XpHubM_Controls.uDateEdit uC_99_EYMD;
-        private XpHubM_Controls.uDateEdit uC_99_SYMD;
-        private XpHubM_Controls.uLabel La_99_01;
-        private XpHubM_Controls.uTabPage menu_01;
-        private XpHubM_Controls.uGrid uGrid01_01;
-        private XpHubM_Controls.uGridView gridView01_01;
-        private XpHubM_Controls.uGridColumn col01_00;
-        private XpHubM_Controls.uGridColumn col01_01;
-        private XpHubM_Controls.uGridColumn col01_02;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit rep1YM;
-        private XpHubM_Controls.uGridColumn col01_03;
-        private XpHubM_Controls.uGridColumn col01_04;
-        private XpHubM_Controls.uGridColumn col01_05;
-        private XpHubM_Controls.uGridColumn col01_06;
-        private XpHubM_Controls.uGridColumn col01_07;
-        private XpHubM_Controls.uGridColumn col01_08;
-        private XpHubM_Controls.uGridColumn col01_09;
-        private XpHubM_Controls.uGridColumn col01_10;
-        private XpHubM_Controls.uGridColumn col01_11;
-        private XpHubM_Controls.uGridColumn col01_12;
-        private XpHubM_Controls.uGridColumn col01_13;
-        private System.Windows.Forms.Splitter splitter1;
-        private XpHubM_Controls.uGroup uGroup1;
-        private XpHubM_Controls.uPictureBox uPictureBox1;
-        private XpHubM_Controls.uPanel uPanel3;
-        private XpHubM_Controls.uButton btn_01_77;
-        private System.Windows.Forms.TextBox txt_uid;
-        private XpHubM_Controls.uComboBox uC_01_Drop;
-        private XpHubM_Controls.uLabel La_01_05;
-        private XpHubM_Controls.uTextBox uC_01_Dong_E;
-        private XpHubM_Controls.uTextBox uC_01_Dong_S;
-        private XpHubM_Controls.uButton btn_01_03;
-        private XpHubM_Controls.uButton btn_01_01;
-        private XpHubM_Controls.uButton btn_01_99;
-        private XpHubM_Controls.uButton btn_01_02;
-        private XpHubM_Controls.uLabel La_01_03;
-        private XpHubM_Controls.uLabel La_01_04;
-        private XpHubM_Controls.uLabel La_01_01;
-        private XpHubM_Controls.uMonthEdit uC_01_YM;
-        private System.Windows.Forms.TextBox txtTalk;
-        private XpHubM_Controls.uGrid uGrid01_99;
-        private XpHubM_Controls.uGridView gridView01_99;
-        private XpHubM_Controls.uGridColumn col99_00;
-        private XpHubM_Controls.uGridColumn col99_01;
-        private XpHubM_Controls.uGridColumn col99_02;
-        private XpHubM_Controls.uGridColumn col99_03;
-        private XpHubM_Controls.uGridColumn col99_04;
-        private XpHubM_Controls.uGridColumn col99_06;
-        private XpHubM_Controls.uGridColumn col99_07;
-        private XpHubM_Controls.uGridColumn col99_08;
-        private XpHubM_Controls.uGridColumn col99_09;
-        private XpHubM_Controls.uGridColumn col99_10;
-        private XpHubM_Controls.uGridColumn col99_11;
-        private XpHubM_Controls.uGridColumn col99_12;
-        private XpHubM_Controls.uGridColumn col99_13;
-        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit3;
-        private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit3;
-        private System.Windows.Forms.Label lb_CUST_CD;
-        private XpHubM_Controls.uPanel uPanel1;
-        private XpHubM_Controls.uButton btn_99_03;
-        private XpHubM_Controls.uButton btn_99_01;
-        private XpHubM_Controls.uButton btn_99_99;
-        private XpHubM_Controls.uPictureBox uProg;
-        private System.Windows.Forms.Label lb_Event;
-        private XpHubM_Controls.uMemoEdit uC_MEMO_1;
-        private System.Windows.Forms.Label lb_uKind;
-        private System.Windows.Forms.Label lb_uCode;
-        private System.Windows.Forms.Label lb_tel;
     }
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using System.Reflection;
 using DevExpress.XtraGrid;
+using XpHubM_Global;
 
 namespace XpHubAppM
 {
@@ -25,12 +26,13 @@ namespace XpHubAppM
             List_Apt.Columns.Add("코드", 50);
             List_Apt.Columns.Add("이름", 200);
             List_Apt.Columns.Add("사이트", 80);
-            // The last four columns have zero width and hold values that are returned to the
+            // The last five columns have zero width and hold values that are returned to the
             // caller but never shown.
             List_Apt.Columns.Add("고유번호", 0); // 보이지 않는 컬럼으로 사용
             List_Apt.Columns.Add("연락처", 0);   // 보이지 않는 컬럼으로 사용
             List_Apt.Columns.Add("시작동", 0);   // 보이지 않는 컬럼으로 사용
             List_Apt.Columns.Add("종료동", 0);   // 보이지 않는 컬럼으로 사용
+            List_Apt.Columns.Add("부과월", 0);   // 보이지 않는 컬럼으로 사용
 
             // Set the alignment for the column headers.
             List_Apt.Columns[0].TextAlign = HorizontalAlignment.Center;
@@ -42,9 +44,10 @@ namespace XpHubAppM
             List_Apt.Columns[4].DisplayIndex = 0; List_Apt.Columns[4].Width = 0;
             List_Apt.Columns[5].DisplayIndex = 0; List_Apt.Columns[5].Width = 0;
             List_Apt.Columns[6].DisplayIndex = 0; List_Apt.Columns[6].Width = 0;
+            List_Apt.Columns[7].DisplayIndex = 0; List_Apt.Columns[7].Width = 0;
         }
         
-        private void Add_ColumnList(string sCode, string sName, string sSite, string sCust, string sTel, string sSdong, string sEdong)
+        private void Add_ColumnList(string sCode, string sName, string sSite, string sCust, string sTel, string sSdong, string sEdong, string sYm)
         {
             // BeginUpdate/EndUpdate wrap a single item here, so each row still repaints once;
             // batching would need the calls around the whole loop.
@@ -56,6 +59,7 @@ namespace XpHubAppM
             lvItem.SubItems.Add(sTel);
             lvItem.SubItems.Add(sSdong);
             lvItem.SubItems.Add(sEdong);
+            lvItem.SubItems.Add(sYm);
             List_Apt.Items.Add(lvItem);
             List_Apt.EndUpdate();   // 업데이트 다시 시작
         }
@@ -125,7 +129,7 @@ namespace XpHubAppM
                         {
                             // The column names must match what the service returns for H_S00_9999;
                             // a missing column throws and lands in the catch.
-                            Add_ColumnList(dr["아파트코드"].ToString(), dr["거래처명"].ToString(), dr["서버"].ToString(), dr["식별번호"].ToString() , dr["전화번호"].ToString(), dr["시작동"].ToString(), dr["종료동"].ToString());
+                            Add_ColumnList(dr["아파트코드"].ToString(), dr["거래처명"].ToString(), dr["서버"].ToString(), dr["식별번호"].ToString() , dr["전화번호"].ToString(), dr["시작동"].ToString(), dr["종료동"].ToString(), dr["부과월"].ToString());
 
                             // UI 멈춤 방지
                             Application.DoEvents();
@@ -200,19 +204,21 @@ namespace XpHubAppM
                 int pos = List_Apt.FocusedItem.Index;
                 
 
-                // SubItems[2] (the site column) is skipped, so P01..P06 map to code, name, ID,
-                // phone, start building and end building, in the order Add_ColumnList stores them.
+                // SubItems[2] (the site column) is skipped, so P01..P07 map to code, name, ID,
+                // phone, start building, end building and billing month, in the order Add_ColumnList
+                // stores them.
                 string P01 = List_Apt.Items[pos].SubItems[0].Text;
                 string P02 = List_Apt.Items[pos].SubItems[1].Text;
                 string P03 = List_Apt.Items[pos].SubItems[3].Text;
                 string P04 = List_Apt.Items[pos].SubItems[4].Text;
                 string P05 = List_Apt.Items[pos].SubItems[5].Text;
                 string P06 = List_Apt.Items[pos].SubItems[6].Text;
+                string P07 = List_Apt.Items[pos].SubItems[7].Text;
 
                 string sPara = "";
                 // Values are spliced in raw, so a quote inside a name or phone ends up unescaped
                 // in the string handed to the caller.
-                sPara = "'P01':'@P01','P02':'@P02','P03':'@P03','P04':'@P04','P05':'@P05','P06':'@P06'";
+                sPara = "'P01':'@P01','P02':'@P02','P03':'@P03','P04':'@P04','P05':'@P05','P06':'@P06','P07':'@P07'";
                 sPara = "{" + sPara + "}";
                 sPara = sPara.Replace("@P01", P01);
                 sPara = sPara.Replace("@P02", P02);
@@ -220,6 +226,7 @@ namespace XpHubAppM
                 sPara = sPara.Replace("@P04", P04);
                 sPara = sPara.Replace("@P05", P05);
                 sPara = sPara.Replace("@P06", P06);
+                sPara = sPara.Replace("@P07", P07);
                 fnRtn(sPara);
             }
         }
@@ -264,9 +271,10 @@ namespace XpHubAppM
                     string P04 = List_Apt.Items[pos].SubItems[4].Text;
                     string P05 = List_Apt.Items[pos].SubItems[5].Text;
                     string P06 = List_Apt.Items[pos].SubItems[6].Text;
+                    string P07 = List_Apt.Items[pos].SubItems[7].Text;
 
                     string sPara = "";
-                    sPara = "'P01':'@P01','P02':'@P02','P03':'@P03','P04':'@P04','P05':'@P05','P06':'@P06'";
+                    sPara = "'P01':'@P01','P02':'@P02','P03':'@P03','P04':'@P04','P05':'@P05','P06':'@P06','P07':'@P07'";
                     sPara = "{" + sPara + "}";
                     sPara = sPara.Replace("@P01", P01);
                     sPara = sPara.Replace("@P02", P02);
@@ -274,6 +282,7 @@ namespace XpHubAppM
                     sPara = sPara.Replace("@P04", P04);
                     sPara = sPara.Replace("@P05", P05);
                     sPara = sPara.Replace("@P06", P06);
+                    sPara = sPara.Replace("@P07", P07);
                     fnRtn(sPara);
                 }
             }
