@@ -16,7 +16,7 @@ namespace XpHubM_Global
     public class clss_comm
     {
         /// <summary>A setting's file path; a relative path is taken from the program's folder.</summary>
-        public static string SettingPath(string r_key)
+        static string SettingPath(string r_key)
         {
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings[r_key] ?? r_key);
         }
