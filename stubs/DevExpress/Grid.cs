@@ -404,7 +404,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 shown.Name = column.FieldName;
                 shown.DataPropertyName = column.FieldName;
                 shown.Tag = column;
-                shown.SortMode = DataGridViewColumnSortMode.Automatic;
+                // A click on a check column's header is the check-mark selection's, not a sort.
+                shown.SortMode = check ? DataGridViewColumnSortMode.NotSortable : DataGridViewColumnSortMode.Automatic;
                 if (column.DisplayFormat.FormatString.Length > 0) shown.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
                 grid.Columns.Add(shown);
                 column.GridColumnShown = shown;
