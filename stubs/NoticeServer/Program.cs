@@ -256,15 +256,11 @@ namespace NoticeServer
         static string BillList(Req req, Dictionary<string, string> complex)
         {
             string month = req.P("P01"), low = req.P("P02"), high = req.P("P03");
-            var rows = HouseholdsOf(complex)
-                .Where(h => Get(h, "년월") == month && InRange(Get(h, "동"), low, high))
-                .OrderBy(h => Get(h, "동"), StringComparer.Ordinal).ThenBy(h => Get(h, "호"), StringComparer.Ordinal)
-                .Select(h => Row(
-                    "아파트코드", Get(h, "아파트코드"), "년월", Get(h, "년월"), "동", Get(h, "동"), "호", Get(h, "호"),
-                    "동호", Get(h, "동") + "-" + Get(h, "호"), "입주자구분", CodeName("입주자구분", Get(h, "입주구분")),
+            var rows = Ordered(HouseholdsOf(complex).Where(h => Get(h, "년월") == month && InRange(Get(h, "동"), low, high)))
+                .Select(h => Row(Shared(h).Concat(new[] {
                     "성명", Get(h, "성명"), "전화번호", Get(h, "전화번호"), "당월부과액", Get(h, "당월부과액"),
                     "미납액", Get(h, "미납액"), "미납연체료", Get(h, "미납연체료"), "납기내금액", Get(h, "납기내금액"),
-                    "납기후연체료", Get(h, "납기후연체료"), "납기후금액", Get(h, "납기후금액")));
+                    "납기후연체료", Get(h, "납기후연체료"), "납기후금액", Get(h, "납기후금액") }).ToArray()));
             return Join(rows);
         }
 
@@ -272,21 +268,27 @@ namespace NoticeServer
         {
             string low = req.P("P01"), high = req.P("P02"), kind = req.P("P05");
             int minMonths = ToInt(req.P("P03")), maxMonths = ToInt(req.P("P04"));
-            var rows = HouseholdsOf(complex)
+            var latest = HouseholdsOf(complex)
                 .GroupBy(h => Get(h, "동") + "\n" + Get(h, "호"))
                 .Select(g => g.OrderByDescending(h => Get(h, "년월"), StringComparer.Ordinal).First())
                 .Where(h => InRange(Get(h, "동"), low, high))
                 .Where(h => ToInt(Get(h, "미납개월")) >= minMonths && ToInt(Get(h, "미납개월")) <= maxMonths)
-                .Where(h => kind == "" || Get(h, "입주구분") == kind)
-                .OrderBy(h => Get(h, "동"), StringComparer.Ordinal).ThenBy(h => Get(h, "호"), StringComparer.Ordinal)
-                .Select(h => Row(
-                    "아파트코드", Get(h, "아파트코드"), "년월", Get(h, "년월"), "동", Get(h, "동"), "호", Get(h, "호"),
-                    "동호", Get(h, "동") + "-" + Get(h, "호"), "입주자구분", CodeName("입주자구분", Get(h, "입주구분")),
+                .Where(h => kind == "" || Get(h, "입주구분") == kind);
+            var rows = Ordered(latest)
+                .Select(h => Row(Shared(h).Concat(new[] {
                     "입주구분", Get(h, "입주구분"), "성명", Get(h, "성명"), "전화번호", Get(h, "전화번호"),
                     "미납개월", Get(h, "미납개월"), "미납", Get(h, "미납액"), "미납연체", Get(h, "미납연체료"),
-                    "납기내", Get(h, "납기내금액"), "후연체", Get(h, "납기후연체료"), "납기후", Get(h, "납기후금액")));
+                    "납기내", Get(h, "납기내금액"), "후연체", Get(h, "납기후연체료"), "납기후", Get(h, "납기후금액") }).ToArray()));
             return Join(rows);
         }
+
+        static IEnumerable<Dictionary<string, string>> Ordered(IEnumerable<Dictionary<string, string>> households) =>
+            households.OrderBy(h => Get(h, "동"), StringComparer.Ordinal).ThenBy(h => Get(h, "호"), StringComparer.Ordinal);
+
+        /// <summary>The columns both lists begin with: 아파트코드, 년월, 동, 호, 동호, 입주자구분 (the code's name).</summary>
+        static string[] Shared(Dictionary<string, string> h) => new[] {
+            "아파트코드", Get(h, "아파트코드"), "년월", Get(h, "년월"), "동", Get(h, "동"), "호", Get(h, "호"),
+            "동호", Get(h, "동") + "-" + Get(h, "호"), "입주자구분", CodeName("입주자구분", Get(h, "입주구분")) };
 
         static string History(Req req, Dictionary<string, string> complex)
         {
