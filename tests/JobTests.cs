@@ -36,7 +36,7 @@ namespace Tests
         /// <summary>The rows 조회 finds with the program's defaults: both valid phones, the empty and the malformed one.</summary>
         protected abstract int DefaultRows { get; }
 
-        Screen Lookup(Dialogs dialogs = null)
+        Screen Lookup()
         {
             Screen s = Open();
             s.Click("btn_01_01");
