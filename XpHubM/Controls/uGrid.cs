@@ -18,7 +18,7 @@ namespace XpHubM_Controls
 
     public class uGridColumn : GridColumn
     {
-        public enum enumRequired { F, T, 미사용 = F, 선택입력 = F, 필수입력 = T }
+        public enum enumRequired { F, T, 미사용 = F, 선택입력 = F }
         public enum enumAlignment { C, L, R, 가운데 = C, 좌측 = L, 우측 = R }
         public enum enumColor { W, R, 없음 = W }
 

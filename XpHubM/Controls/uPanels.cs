@@ -9,20 +9,14 @@ namespace XpHubM_Controls
         public string zRESOURCEID { get; set; } = "";
     }
 
-    public class uPanel : PanelControl
-    {
-        public string zRESOURCEID { get; set; } = "";
-    }
+    public class uPanel : PanelControl { }
 
     public class uGroup : GroupControl
     {
         public string zRESOURCEID { get; set; } = "";
     }
 
-    public class uTab : XtraTabControl
-    {
-        public string zRESOURCEID { get; set; } = "";
-    }
+    public class uTab : XtraTabControl { }
 
     public class uTabPage : XtraTabPage
     {

@@ -18,7 +18,6 @@ namespace XpHubM_Controls
             };
         }
 
-        public string zRESOURCEID { get; set; } = "";
         public enumGBN CharacterOrNumeric { get; set; }
         public int 소수점이하자리수 { get; set; }
         public string 최대문자값 { get; set; } = "";

@@ -15,28 +15,22 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ellipsis, Combo, DropDown, Plus, Minus, Delete, OK }
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum StyleIndeterminate { Unchecked, Checked, Grayed, Inactive }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum ButtonPredefines { Glyph, Combo, DropDown }
+    public enum BorderStyles { Default, NoBorder, Flat }
+    public enum StyleIndeterminate { Unchecked }
+    public enum TextEditStyles { Standard }
 
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
-    }
-
-    public class EditorButtonCollection : List<EditorButton>
-    {
-        public void AddRange(EditorButton[] buttons) { base.AddRange(buttons); }
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { }
     }
 }
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Simple, RegEx, DateTime, Numeric }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum MaskType { None, Simple, RegEx }
+    public enum AutoCompleteType { Default, Strong, Optimistic }
 
     public class MaskProperties
     {
@@ -65,7 +59,7 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public BorderStyles BorderStyle { get; set; }
-        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public List<EditorButton> Buttons { get; } = new List<EditorButton>();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
         public MaskProperties Mask { get; } = new MaskProperties();
@@ -116,16 +110,11 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get; set; } = "";
         public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
     }
-
-    public class RepositoryItemCollection : List<RepositoryItem>
-    {
-        public void AddRange(RepositoryItem[] items) { base.AddRange(items); }
-    }
 }
 
 namespace DevExpress.XtraEditors
 {
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum LabelAutoSizeMode { Default, None, Horizontal }
 
     public class SimpleButton : Button
     {
@@ -134,7 +123,7 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += delegate { Appearance.ApplyTo(this); };
         }
 
-        public new AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
@@ -146,7 +135,7 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public new LabelAutoSizeMode AutoSizeMode { get; set; }
+        public LabelAutoSizeMode AutoSizeMode { get; set; }
     }
 
     public class PanelControl : Panel, ISupportInitialize
@@ -158,7 +147,6 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public void BeginInit() { }
         public void EndInit() { }
     }

@@ -72,18 +72,13 @@ namespace DevExpress.XtraGrid
             set { dataSource = value; (mainView as GridView)?.Bind(); }
         }
 
-        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public ViewCollection ViewCollection { get; } = new ViewCollection();
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
         public void BeginInit() { }
         public void EndInit() { }
-    }
-
-    public class ViewCollection : List<BaseView>
-    {
-        public void AddRange(BaseView[] views) { base.AddRange(views); }
     }
 
     public class ControlNavigator
@@ -103,11 +98,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public bool AllowEdit { get { return allowEdit; } set { allowEdit = value; owner.Sync(); } }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; owner.Sync(); } }
-    }
-
-    public class GridColumnSummaryItemCollection : List<GridSummaryItem>
-    {
-        public void AddRange(GridSummaryItem[] items) { base.AddRange(items); }
     }
 
     public class GridColumn : Component
@@ -130,7 +120,7 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; }
-        public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
+        public List<GridSummaryItem> Summary { get; } = new List<GridSummaryItem>();
 
         /// <summary>The column's first summary, made when there is none.</summary>
         public GridSummaryItem SummaryItem
@@ -142,7 +132,6 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
-        public GridView View { get; internal set; }
         internal DataGridViewColumn GridColumnShown { get; set; }
 
         /// <summary>Brings the shown column in line with this column's settings.</summary>
@@ -167,10 +156,6 @@ namespace DevExpress.XtraGrid.Columns
 
     public class GridColumnCollection : List<GridColumn>
     {
-        readonly GridView view;
-
-        internal GridColumnCollection(GridView view) { this.view = view; }
-
         /// <summary>The column bound to the field, else the column of that name; null when neither.</summary>
         public GridColumn this[string fieldName]
         {
@@ -178,31 +163,18 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         public new GridColumn this[int index] { get { return base[index]; } }
-
-        public void AddRange(GridColumn[] columns)
-        {
-            foreach (GridColumn column in columns) column.View = view;
-            base.AddRange(columns);
-        }
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedCell, ShowForFocusedRow, ShowOnlyInEditor }
+    public enum ShowButtonModeEnum { Default, ShowForFocusedCell, ShowForFocusedRow }
 
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
-        {
-            RowHandle = rowHandle;
-            Column = column;
-            Value = value;
-        }
+        public CellValueChangedEventArgs(GridColumn column) { Column = column; }
 
-        public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object Value { get; }
     }
 
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
@@ -228,17 +200,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus }
 
     public class RowCellClickEventArgs : EventArgs
     {
-        public RowCellClickEventArgs(int rowHandle, GridColumn column)
-        {
-            RowHandle = rowHandle;
-            Column = column;
-        }
+        public RowCellClickEventArgs(GridColumn column) { Column = column; }
 
-        public int RowHandle { get; }
         public GridColumn Column { get; }
     }
 
@@ -309,9 +276,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// </summary>
     public class GridView : BaseView
     {
-        public GridView() { Columns = new GridColumnCollection(this); }
-
-        public GridColumnCollection Columns { get; }
+        public GridColumnCollection Columns { get; } = new GridColumnCollection();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public int IndicatorWidth { get; set; } = -1;
@@ -339,7 +304,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellClick += (s, e) =>
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
-                RowCellClickEventArgs args = new RowCellClickEventArgs(e.RowIndex, ColumnAt(e.ColumnIndex));
+                RowCellClickEventArgs args = new RowCellClickEventArgs(ColumnAt(e.ColumnIndex));
                 grid.BeginInvoke((Action)(() => RowCellClick?.Invoke(this, args)));
             };
             grid.CurrentCellDirtyStateChanged += (s, e) =>
@@ -349,7 +314,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 changing = true;
                 try
                 {
-                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(grid.CurrentCell.RowIndex, ColumnAt(grid.CurrentCell.ColumnIndex), grid.CurrentCell.EditedFormattedValue));
+                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(ColumnAt(grid.CurrentCell.ColumnIndex)));
                     // A check box takes its new value at once, as the grid's own check editor does.
                     if (grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 }
@@ -362,12 +327,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellValueChanged += (s, e) =>
             {
                 if (!editing || changed || e.RowIndex < 0 || e.ColumnIndex < 0) return;
-                int row = e.RowIndex, column = e.ColumnIndex;
+                int column = e.ColumnIndex;
                 // Reported once the grid has put the value in the row, as the grid library does.
                 grid.BeginInvoke((Action)delegate
                 {
                     changed = true;
-                    try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(row, ColumnAt(column), grid[column, row].Value)); }
+                    try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(ColumnAt(column))); }
                     finally { changed = false; }
                 });
             };

@@ -7,7 +7,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public enum TabOrientation { Default, Horizontal, Vertical }
+    public enum TabOrientation { Default, Horizontal }
 
     public class PageAppearance
     {

@@ -9,8 +9,8 @@ namespace DevExpress.Utils
     public enum DefaultBoolean { Default, True, False }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum Trimming { Default, None }
+    public enum FormatType { None, Numeric, DateTime }
 
     public class FormatInfo
     {
@@ -71,7 +71,7 @@ namespace DevExpress.Utils
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
+    public enum LookAndFeelStyle { Flat, Skin }
 
     public class UserLookAndFeel
     {
@@ -83,5 +83,5 @@ namespace DevExpress.LookAndFeel
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { Sum, Count, None }
 }
