@@ -188,8 +188,10 @@ namespace NoticeServer
         static Dictionary<string, string> ComplexOf(Req req)
         {
             string id = req.Uid != "" ? req.Uid : req.Cust;
-            return id == "" ? null : complexes.FirstOrDefault(c => Get(c, "식별번호") == id);
+            return id == "" ? null : Complex(id);
         }
+
+        static Dictionary<string, string> Complex(string id) => complexes.FirstOrDefault(c => Get(c, "식별번호") == id);
 
         static IEnumerable<Dictionary<string, string>> HouseholdsOf(Dictionary<string, string> complex) =>
             households.Where(h => Get(h, "아파트코드") == Get(complex, "아파트코드"));
@@ -232,7 +234,7 @@ namespace NoticeServer
         static string Certify(Req req)
         {
             if (!approvals.TryGetValue(req.Cust, out var a)) return "";
-            var own = complexes.FirstOrDefault(c => Get(c, "식별번호") == req.Cust);
+            var own = Complex(req.Cust);
             return Row("전화번호", Get(a, "전화번호"), "이벤트", Get(a, "이벤트"), "아파트코드", Get(own, "아파트코드"),
                        "메뉴권한", Get(a, "메뉴권한"), "옵션01", Get(a, "옵션01"));
         }
@@ -367,7 +369,7 @@ namespace NoticeServer
             if (s == null) return null;
             if (!s.Opened.HasValue) s.Opened = DateTime.Now;
 
-            var complex = complexes.FirstOrDefault(c => Get(c, "식별번호") == s.ComplexId);
+            var complex = Complex(s.ComplexId);
             var lines = new List<KeyValuePair<string, string>>();
             void Line(string label, string value) => lines.Add(new KeyValuePair<string, string>(label, value));
             Line("단지", Get(complex, "거래처명"));
