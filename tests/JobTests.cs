@@ -89,10 +89,11 @@ namespace Tests
                 Assert.Equal("031-123-4567", rows.Rows[1]["전화번호"]);
                 Assert.Equal(new object[] { true, true, false }, rows.Rows.Cast<DataRow>().Take(3).Select(r => r["선택"]));
 
+                // A click on a box ticks its row, and a second one keeps it ticked once the grid moves on.
                 s.ClickCell(grid, 2, "선택");
-                Assert.True((bool)rows.Rows[2]["선택"]);
                 s.ClickCell(grid, 2, "선택");
-                Assert.True((bool)rows.Rows[2]["선택"]);
+                s.ClickCell(grid, 0, "선택");
+                Assert.All(rows.Rows.Cast<DataRow>().Take(3), r => Assert.True((bool)r["선택"]));
             });
         }
 

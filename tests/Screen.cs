@@ -36,7 +36,7 @@ namespace Tests
 
         public DataGridView Grid(string grid) { return Ui.Find<DataGridView>(Get<GridControl>(grid)).Single(); }
 
-        /// <summary>Types the text into the cell and leaves it, as the grid's editor takes it.</summary>
+        /// <summary>Types the text into the cell and leaves it by Enter, which moves on to the next row.</summary>
         public void Type(string grid, int row, string field, string text)
         {
             DataGridView view = Grid(grid);
@@ -44,14 +44,13 @@ namespace Tests
             view.BeginEdit(true);
             view.EditingControl.Text = text;
             view.NotifyCurrentCellDirty(true);
-            view.EndEdit();
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(view, new object[] { new KeyEventArgs(Keys.Enter) });
             Application.DoEvents();
         }
 
         public void ClickCell(string grid, int row, string field, bool twice = false)
         {
             DataGridView view = Grid(grid);
-            view.CurrentCell = view[field, row];
             Mouse(view, view.GetCellDisplayRectangle(view.Columns[field].Index, row, false), twice);
         }
 
@@ -61,16 +60,18 @@ namespace Tests
             Mouse(view, view.GetCellDisplayRectangle(view.Columns[field].Index, -1, false), false);
         }
 
-        /// <summary>Presses and releases the left button in the middle of the area (twice for a double-click).</summary>
+        /// <summary>Presses and releases the left button in the middle of the area (twice for a double-click), as the window system reports it.</summary>
         static void Mouse(Control control, System.Drawing.Rectangle area, bool twice)
         {
-            for (int clicks = 1; clicks <= (twice ? 2 : 1); clicks++)
+            int x = area.X + area.Width / 2, y = area.Y + area.Height / 2;
+            Cursor.Position = control.PointToScreen(new System.Drawing.Point(x, y));
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (int message in twice ? new[] { 0x201, 0x202, 0x203, 0x202 } : new[] { 0x201, 0x202 })
             {
-                MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, clicks, area.X + area.Width / 2, area.Y + area.Height / 2, 0);
-                foreach (string handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick", "OnDoubleClick" }.Take(clicks == 2 ? 4 : 3))
-                    typeof(DataGridView).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+                Message m = Message.Create(control.Handle, message, (IntPtr)(message == 0x202 ? 0 : 1), (IntPtr)((y << 16) | x));
+                wndProc.Invoke(control, new object[] { m });
+                Application.DoEvents();
             }
-            Application.DoEvents();
         }
     }
 }

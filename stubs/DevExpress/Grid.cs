@@ -270,6 +270,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject VertLine { get; } = new AppearanceObject();
     }
 
+    /// <summary>A check box that a click leaves as it is: a click on it is the view's RowCellClick, whose handlers set it.</summary>
+    class ClickedCheckCell : DataGridViewCheckBoxCell
+    {
+        protected override void OnContentClick(DataGridViewCellEventArgs e) { }
+    }
+
     /// <summary>
     /// The rows of the grid's DataTable under the designer's columns. A row handle is the row's place in
     /// the grid as shown.
@@ -295,12 +301,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event MouseEventHandler MouseDown;
 
         DataGridView Grid { get { return GridControl?.Grid; } }
-        bool changing, editing, changed;
+        bool changing, editing;
+        int edited = -1;
 
         protected override void OnGridControlChanged()
         {
             DataGridView grid = Grid;
-            // A click is reported after the grid's own handling of it (a check box has toggled by then).
+            // A click is reported after the grid's own handling of it.
             grid.CellClick += (s, e) =>
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
@@ -312,29 +319,20 @@ namespace DevExpress.XtraGrid.Views.Grid
                 // A handler that ends the row's edit makes the grid report the cell again: once is enough.
                 if (!grid.IsCurrentCellDirty || changing) return;
                 changing = true;
-                try
-                {
-                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(ColumnAt(grid.CurrentCell.ColumnIndex)));
-                    // A check box takes its new value at once, as the grid's own check editor does.
-                    if (grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                }
+                try { CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(ColumnAt(grid.CurrentCell.ColumnIndex))); }
                 finally { changing = false; }
             };
             // Only a value the user edits is reported, once: not the bound table's own changes, which
             // the handlers make themselves.
             grid.CellBeginEdit += (s, e) => editing = true;
-            grid.CellEndEdit += (s, e) => editing = false;
-            grid.CellValueChanged += (s, e) =>
+            grid.CellValueChanged += (s, e) => { if (editing && e.RowIndex >= 0) edited = e.ColumnIndex; };
+            // Reported once the grid has put the value in the row and before it moves on, as the grid library does.
+            grid.CellEndEdit += (s, e) =>
             {
-                if (!editing || changed || e.RowIndex < 0 || e.ColumnIndex < 0) return;
-                int column = e.ColumnIndex;
-                // Reported once the grid has put the value in the row, as the grid library does.
-                grid.BeginInvoke((Action)delegate
-                {
-                    changed = true;
-                    try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(ColumnAt(column))); }
-                    finally { changed = false; }
-                });
+                editing = false;
+                int column = edited;
+                edited = -1;
+                if (column >= 0) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(ColumnAt(column)));
             };
             grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, EventArgs.Empty);
             grid.MouseDown += (s, e) => MouseDown?.Invoke(this, e);
@@ -365,7 +363,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (!table.Columns.Contains(column.FieldName)) continue;
                 bool check = table.Columns[column.FieldName].DataType == typeof(bool) || column.ColumnEdit is RepositoryItemCheckEdit;
-                DataGridViewColumn shown = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                DataGridViewColumn shown = check ? (DataGridViewColumn)new DataGridViewCheckBoxColumn { CellTemplate = new ClickedCheckCell() } : new DataGridViewTextBoxColumn();
                 shown.Name = column.FieldName;
                 shown.DataPropertyName = column.FieldName;
                 shown.Tag = column;
