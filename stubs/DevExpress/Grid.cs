@@ -301,7 +301,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event MouseEventHandler MouseDown;
 
         DataGridView Grid { get { return GridControl?.Grid; } }
-        bool changing, editing;
+        bool changing;
         int edited = -1;
 
         protected override void OnGridControlChanged()
@@ -324,12 +324,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             // Only a value the user edits is reported, once: not the bound table's own changes, which
             // the handlers make themselves.
-            grid.CellBeginEdit += (s, e) => editing = true;
-            grid.CellValueChanged += (s, e) => { if (editing && e.RowIndex >= 0) edited = e.ColumnIndex; };
+            grid.CellValueChanged += (s, e) => { if (grid.IsCurrentCellInEditMode && e.RowIndex >= 0) edited = e.ColumnIndex; };
             // Reported once the grid has put the value in the row and before it moves on, as the grid library does.
             grid.CellEndEdit += (s, e) =>
             {
-                editing = false;
                 int column = edited;
                 edited = -1;
                 if (column >= 0) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(ColumnAt(column)));
