@@ -14,6 +14,9 @@ namespace XpHubAppM
         public delegate void FormSendDataHandler(string sendstring);  //  폼  위임 선언
         public event FormSendDataHandler FormSendEvent;  //  폼  이벤트 선언
 
+        // True while fnSel_Apt fills the list, so a second search or a pick waits until it is done.
+        private bool bSearch = false;
+
         public frmAptInfo() {
             InitializeComponent();
         }
@@ -76,6 +79,8 @@ namespace XpHubAppM
         
         
         private void fnSel_Apt() {
+            if (bSearch) return;
+
             string sProject = "menu_99";
             string sTask = "SEL_01";
             string sAction = "H_S00_9999";
@@ -99,10 +104,10 @@ namespace XpHubAppM
             else {
                 try
                 {
-                    // Each @Pnn placeholder is replaced by plain text, so search text that itself
-                    // contains "@P02".."@P04" would be rewritten by the later Replace calls.
+                    bSearch = true;
+                    // The search text is set in the parsed row below rather than replaced into
+                    // this text, so quotes, braces or "@Pnn" in it stay part of the one value.
                     sPara = "{'P01':'@P01','P02':'@P02','P03':'@P03','P04':'@P04'}";
-                    sPara = sPara.Replace("@P01", txt_cust.Text);
                     sPara = sPara.Replace("@P02", "H_M00_0002");
                     // The two public labels are filled by the caller before showing the form and
                     // travel with every search as P03 and P04.
@@ -111,6 +116,7 @@ namespace XpHubAppM
 
                     // _get_json2dt() 는 받은 json 형태의 문자열을  DataTable 로 변경하여줌
                     dt_main = cm._get_json2dt("'", sPara);
+                    dt_main.Rows[0]["P01"] = txt_cust.Text;
 
                     // 전송할 PARA 데이타를 JSON 데이타로 변경
                     string sJsonData = "";
@@ -148,12 +154,15 @@ namespace XpHubAppM
                 }
                 catch (System.Exception ex)
                 {
-                    // Failures in conversion, transport or row reading are only logged; the list
-                    // keeps whatever it showed before.
+                    // Failures in conversion, transport or row reading are logged and shown, and
+                    // the list is cleared so no earlier result looks current.
                     cm.put_log("ERR", "GetTables", ex.Message.ToString());
+                    List_Apt.Items.Clear();
+                    MessageBox.Show(ex.Message.ToString());
                 }
                 finally
                 {
+                    bSearch = false;
                     if (pi != null) { pi = null; }
                     if (cm != null) { cm = null; }
                     if (dt != null) { dt.Dispose(); dt = null; }
@@ -198,7 +207,7 @@ namespace XpHubAppM
         private void List_Apt_DoubleClick(object sender, EventArgs e) {
             // Only exactly one selected row is accepted, but the row read is the focused one,
             // which is normally the same row after a double-click.
-            if (List_Apt.SelectedItems.Count == 1)
+            if (List_Apt.SelectedItems.Count == 1 && !bSearch)
             {
                 ListView.SelectedListViewItemCollection slist = List_Apt.SelectedItems;
                 int pos = List_Apt.FocusedItem.Index;
@@ -257,12 +266,11 @@ namespace XpHubAppM
 
             try
             {
-                if (List_Apt.Items.Count > 0)
+                // Only a chosen row is returned; with none chosen, or while a search is still
+                // filling the list, the button does nothing.
+                if (List_Apt.SelectedItems.Count == 1 && !bSearch)
                 {
-                    // FocusedItem can be null when no row has been focused yet; the resulting
-                    // exception is caught below and only logged, so the button then does nothing
-                    // visible.
-                    int pos = List_Apt.FocusedItem.Index;
+                    int pos = List_Apt.SelectedItems[0].Index;
 
 
                     string P01 = List_Apt.Items[pos].SubItems[0].Text;

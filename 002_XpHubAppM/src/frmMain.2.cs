@@ -26,7 +26,8 @@ namespace XpHubAppM
         private void btn_01_02_Click(object sender, EventArgs e)
         {
             bool _gwan = false;
-            int _seq = 0, _check_telno = 0;
+            int _seq = 0;
+            long _check_telno = 0;
             // Template for one object. Single quotes stand in for JSON double quotes, matching the
             // "'" quote argument passed to _get_json2dt.
             string _att = @"'P01':'@P01','P02':'@P02','P03':'@P03','P04':'@P04','P05':'@P05','P06':'@P06','P07':'@P07','P08':'@P08','P09':'@P09','P10':'@P10'";
@@ -71,7 +72,7 @@ namespace XpHubAppM
                 foreach (DataRow _row in _doro.Rows)
                 {
                     // bool.Parse throws on an empty or non-boolean value, which jumps to the catch
-                    // and logs the error.
+                    // that logs and shows the error.
                     _gwan = bool.Parse(_row["선택"].ToString());
 
                     if (_gwan)
@@ -81,7 +82,7 @@ namespace XpHubAppM
                         // 11 digits for the length check.
                         _tel_no = _tel_no.Replace("-", "");
 
-                        Boolean _isNumber = Int32.TryParse(_tel_no, out _check_telno);
+                        Boolean _isNumber = Int64.TryParse(_tel_no, out _check_telno);
 
                         // Only 10- or 11-digit numbers that also pass the numeric parse are sent;
                         // other checked rows are skipped without a message.
@@ -165,6 +166,7 @@ namespace XpHubAppM
             {
                 fnProBar(false);
                 _comm.put_log("ERR", "btn_01_02_Click", ex.Message.ToString());
+                Base_Message(ex.Message.ToString());
             }
             finally
             {
@@ -220,7 +222,7 @@ namespace XpHubAppM
                     try
                     {
                         // Each row is serialized and sent on its own. If one call throws, the loop
-                        // stops, the app exits and the rows before it stay sent.
+                        // stops, the error is logged, the app exits and the rows before it stay sent.
                         for (int i = 0; i < r_dt.Rows.Count; i++)
                         {
                             if (_uid.Length == 0) _ret_json = _comm.fnPutDr2Json(_FOM_ID, _MENU_ID, _PROC_ID, r_dt.Rows[i]);
@@ -234,8 +236,9 @@ namespace XpHubAppM
 
                         _result = true;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        _comm.put_log("ERR", "fnSend_menu_01", ex.Message.ToString());
                         fnAppExit(0); return false;
                     }
                 }
@@ -243,6 +246,7 @@ namespace XpHubAppM
             catch (Exception ex)  {
                 _result = false;
                 _comm.put_log("ERR", "fnSend_menu_01", ex.Message.ToString());
+                Base_Message(ex.Message.ToString());
             }
             finally
             {
@@ -279,8 +283,8 @@ namespace XpHubAppM
         }
 
         /// <summary>
-        /// Starts a hidden cmd shell and writes one start command to its input. Edge is used when
-        /// b_win10 is true, explorer otherwise.
+        /// Starts a hidden cmd shell and writes one start command to its input, which it then
+        /// closes so the shell ends. Edge is used when b_win10 is true, explorer otherwise.
         /// </summary>
         private void goHelp(bool b_win10, string url)
         {
@@ -303,6 +307,9 @@ namespace XpHubAppM
                 cmd.StandardInput.Write("start microsoft-edge:" + url + System.Environment.NewLine);
             else
                 cmd.StandardInput.Write("start explorer " + url + System.Environment.NewLine);
+            cmd.StandardInput.Close();
+            cmd.WaitForExit();
+            cmd.Close();
         }
         #endregion
 
@@ -368,12 +375,11 @@ namespace XpHubAppM
 
             try
             {   //  SEL_01
-                // The dates are wrapped in single quotes so they parse as strings inside the
-                // single-quoted JSON.
+                // The dates (yyyyMMdd) go inside the already quoted fields as they are.
                 _arg_data += "{'P01':'@P01','P02':'@P02','P03':'@P03'}";
                 _arg_data = _arg_data.Replace("@P01", "DEFT"); // 이력 타입
-                _arg_data = _arg_data.Replace("@P02", "'" + uC_99_SYMD.sEdit + "'");
-                _arg_data = _arg_data.Replace("@P03", "'" + uC_99_EYMD.sEdit + "'");
+                _arg_data = _arg_data.Replace("@P02", uC_99_SYMD.sEdit);
+                _arg_data = _arg_data.Replace("@P03", uC_99_EYMD.sEdit);
 
                 dt_arg = _comm._get_json2dt("'", _arg_data);
 
@@ -408,7 +414,9 @@ namespace XpHubAppM
             }
             catch (Exception ex)
             {
+                fnProBar(false);
                 _comm.put_log("ERR", "btn_99_01_Click", ex.Message.ToString());
+                Base_Message(ex.Message.ToString());
             }
             finally
             {
@@ -571,9 +579,10 @@ namespace XpHubAppM
                     NPOI.SS.UserModel.IRow headerRow = sheet.CreateRow(rowIndex);
                     foreach (System.Data.DataColumn dataColumn in dt_data.Columns)
                     {
-                        headerRow.CreateCell(dataColumn.Ordinal).CellStyle = workbook.CreateCellStyle();
-                        headerRow.CreateCell(dataColumn.Ordinal).CellStyle.SetFont(font);
-                        headerRow.CreateCell(dataColumn.Ordinal).SetCellValue(dataColumn.Caption);
+                        NPOI.SS.UserModel.ICell headerCell = headerRow.CreateCell(dataColumn.Ordinal);
+                        headerCell.CellStyle = workbook.CreateCellStyle();
+                        headerCell.CellStyle.SetFont(font);
+                        headerCell.SetCellValue(dataColumn.Caption);
 
                         sheet.AutoSizeColumn(dataColumn.Ordinal);
                     }
@@ -703,7 +712,7 @@ namespace XpHubAppM
                     this.Text = "▒ XpHUB 미납 알림톡 - [" + dt_recv.Rows[0]["P01"].ToString() + " - " + dt_recv.Rows[0]["P02"].ToString() + " ☏ " + lb_tel.Text + "] - [서버 " + _server + "]";
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { Base_Message(ex.Message.ToString()); }
             finally
             {
                 if (dt_recv != null) { dt_recv.Dispose(); dt_recv = null; }

@@ -459,8 +459,9 @@ namespace XpHubAppM
                 else
                 {
 
-                    // The progress indicator is turned off on the no-data path and on the success
-                    // path. When an exception is caught it is only logged.
+                    // The progress indicator is turned off on the no-data path, on the success
+                    // path and when an exception is caught, which also clears the grid and is
+                    // shown.
                     fnProBar(true);
 
                     try
@@ -502,33 +503,32 @@ namespace XpHubAppM
                         #region A.1.Data
 
                         param01 = "";
-                        // The request is built as a JSON-like string with single quotes, the same
-                        // C_SEPAR that _get_json2dt receives. Values are dropped in by plain text
-                        // replacement and are not escaped, so a value that contains C_SEPAR
-                        // changes the parsed fields.
+                        // The request's fields are laid out as a JSON-like string with single
+                        // quotes, the same C_SEPAR that _get_json2dt receives. The values are set
+                        // in the parsed row, not dropped into the text, so a value that contains
+                        // C_SEPAR stays one value and cannot add or change fields.
                         param01 += "{'P01':'@P01','P02':'@P02','P03':'@P03','P04':'@P04','P05':'@P05','P06':'@P06','P07':'@P07'}";
-                        param01 = param01.Replace("@P01", P01);
-                        param01 = param01.Replace("@P02", P02);
-                        param01 = param01.Replace("@P03", P03);
-                        param01 = param01.Replace("@P04", P04);
-                        param01 = param01.Replace("@P05", P05);                     
-                        param01 = param01.Replace("@P07", lb_uKind.Text);
+                        dt2 = uTil._get_json2dt(C_SEPAR, param01);
+                        dt2.Rows[0]["P01"] = P01;
+                        dt2.Rows[0]["P02"] = P02;
+                        dt2.Rows[0]["P03"] = P03;
+                        dt2.Rows[0]["P04"] = P04;
+                        dt2.Rows[0]["P05"] = P05;
+                        dt2.Rows[0]["P07"] = lb_uKind.Text;
 
                         // P06 tells the server which builder made the request: "1" when no user id
                         // was typed (fnPutDt2Json), "0" when one was given (fnPutDt2Json_M
                         // together with that id).
                         if (uid.Length == 0) 
                         {
-                            param01 = param01.Replace("@P06", "1");
+                            dt2.Rows[0]["P06"] = "1";
 
-                            dt2 = uTil._get_json2dt(C_SEPAR, param01);
                             json = uTil.fnPutDt2Json(AsmName, pMenu, pType, dt2);
                         }
                         else
                         {
-                            param01 = param01.Replace("@P06", "0");
+                            dt2.Rows[0]["P06"] = "0";
 
-                            dt2 = uTil._get_json2dt(C_SEPAR, param01);
                             json = uTil.fnPutDt2Json_M(uid, AsmName, pMenu, pType, dt2);
                         }
 
@@ -614,7 +614,10 @@ namespace XpHubAppM
                     }
                     catch (Exception ex)
                     {
+                        fnProBar(false);
+                        uGrid02_01.DataSource = null;
                         uTil.put_log("ERR", "btn_01_01_Click", ex.Message.ToString());
+                        this.Base_Message(ex.Message.ToString());
                     }
                     finally
                     {
