@@ -20,7 +20,7 @@ namespace XpHubAppM
         {
             bool bselect = false;
             int vcnt = 0;
-            int vtel = 0;
+            long vtel = 0;
 
             // Row template with six placeholders that is filled once per selected household. It
             // uses single quotes, which is why the result is parsed later with "'" as the quote
@@ -94,7 +94,7 @@ namespace XpHubAppM
                         xtel = dr["전화번호"].ToString();
                         xtel = xtel.Replace("-", "");
 
-                        if (int.TryParse(xtel, out vtel))
+                        if (long.TryParse(xtel, out vtel))
                         {
                             // Only numbers with 10 or 11 digits, after hyphens are stripped,
                             // become send targets. Any other selected row is skipped without a
@@ -176,6 +176,7 @@ namespace XpHubAppM
             {
                 fnProBar(false);
                 uvar.put_log("ERR", "btn_01_02_Click", ex.Message.ToString());
+                this.Base_Message(ex.Message.ToString());
                 return;
             }
             finally
@@ -227,8 +228,8 @@ namespace XpHubAppM
                 }
                 else
                 {
-                    // In the per-row path, any failing row ends the application through
-                    // fnAppExit(0). Rows sent before the failure are not undone.
+                    // In the per-row path, any failing row is logged and ends the application
+                    // through fnAppExit(0). Rows sent before the failure are not undone.
                     try
                     {
                         for (int iRow = 0; iRow < r_dt.Rows.Count; iRow++)
@@ -241,8 +242,9 @@ namespace XpHubAppM
                         }
                         bResult = true;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        uvar.put_log("ERR", "fnSend_menu_01", ex.Message.ToString());
                         fnAppExit(0);
                         return false;
                     }
@@ -251,6 +253,7 @@ namespace XpHubAppM
             catch (System.Exception ex)
             {
                 uvar.put_log("ERR", "fnSend_menu_01", ex.Message.ToString());
+                this.Base_Message(ex.Message.ToString());
                 bResult = false;
             }
             finally
@@ -321,10 +324,9 @@ namespace XpHubAppM
             {
                 sdata += "{'P01':'@P01','P02':'@P02','P03':'@P03'}";
                 sdata = sdata.Replace("@P01", "BILL");
-                // The date values are wrapped in extra single quotes inside the already quoted
-                // field before the parameter string is parsed.
-                sdata = sdata.Replace("@P02", "'" + uC_99_SYMD.sEdit + "'");
-                sdata = sdata.Replace("@P03", "'" + uC_99_EYMD.sEdit + "'");
+                // The dates (yyyyMMdd) go inside the already quoted fields as they are.
+                sdata = sdata.Replace("@P02", uC_99_SYMD.sEdit);
+                sdata = sdata.Replace("@P03", uC_99_EYMD.sEdit);
 
                 dtParam = uvar._get_json2dt("'", sdata);
 
@@ -363,7 +365,9 @@ namespace XpHubAppM
             }
             catch (System.Exception ex)
             {
+                fnProBar(false);
                 uvar.put_log("ERR", "btn_99_01_Click", ex.Message.ToString());
+                this.Base_Message(ex.Message.ToString());
             }
             finally
             {
@@ -438,7 +442,8 @@ namespace XpHubAppM
 
             // A hidden cmd process is started with its input redirected. The "start" command
             // written to it opens the URL, so the opening depends on the shell rather than on
-            // Process.Start with the URL.
+            // Process.Start with the URL. Closing its input then lets the shell end, and the
+            // process is released once it has.
             psInfo.FileName = "cmd";
             psInfo.WindowStyle = ProcessWindowStyle.Hidden;
             psInfo.CreateNoWindow = true;
@@ -453,6 +458,9 @@ namespace XpHubAppM
                 psProc.StandardInput.Write("start microsoft-edge:" + url + System.Environment.NewLine);
             else
                 psProc.StandardInput.Write("start explorer " + url + System.Environment.NewLine);
+            psProc.StandardInput.Close();
+            psProc.WaitForExit();
+            psProc.Close();
         }
 
         private void btn_99_03_Click(object sender, EventArgs e)
@@ -551,10 +559,11 @@ namespace XpHubAppM
 
                     foreach (System.Data.DataColumn column in dt.Columns)
                     {
-                        row.CreateCell(column.Ordinal).CellStyle = wb.CreateCellStyle();       //font
-                        row.CreateCell(column.Ordinal).CellStyle.SetFont(font);                //font
+                        NPOI.SS.UserModel.ICell cell = row.CreateCell(column.Ordinal);
+                        cell.CellStyle = wb.CreateCellStyle();       //font
+                        cell.CellStyle.SetFont(font);                //font
                         // The header row uses the column captions. Data rows start at sheet row 1.
-                        row.CreateCell(column.Ordinal).SetCellValue(column.Caption);
+                        cell.SetCellValue(column.Caption);
                         sheet.AutoSizeColumn(column.Ordinal);
                     }
                     rowIndex++;
@@ -674,8 +683,9 @@ namespace XpHubAppM
                                 " ☏ " + lb_tel.Text + "] - [서버 " + serverChange + "]";
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                this.Base_Message(ex.Message.ToString());
             }
             finally
             {

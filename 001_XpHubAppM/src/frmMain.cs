@@ -260,7 +260,7 @@ namespace XpHubAppM
                 col.AppearanceHeader.Font = new Font("Segoe", 12, System.Drawing.FontStyle.Bold);
                 col.AppearanceHeader.BackColor = Color.FromArgb(110, 016, 043, 120);
                 
-                if (col.Name == "호")
+                if (col.FieldName == "호")
                 {
                     col.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
                 }
@@ -441,8 +441,8 @@ namespace XpHubAppM
                 return;
             }
 
-            // The progress image is shown before the request, and each branch below hides it
-            // again.
+            // The progress image is shown before the request, and each branch below, the catch
+            // included, hides it again.
             fnProBar(true);
 
             try
@@ -466,31 +466,31 @@ namespace XpHubAppM
                 }
 
                 // The template uses single quotes. P01 is the billing month, P02 and P03 are the
-                // building range, P04 is the mode flag and P05 is the menu rights.
+                // building range, P04 is the mode flag and P05 is the menu rights. The values are
+                // set in the parsed row, not dropped into the text, so a quote typed in a building
+                // number stays part of that value.
                 vJson_tx += @"{'P01':'@P01','P02':'@P02','P03':'@P03','P04':'@P04','P05':'@P05'}";
                 
-                vJson_tx = vJson_tx.Replace("@P01", uC_01_YM.sEdit);
-                vJson_tx = vJson_tx.Replace("@P02", vSel_s);
-                vJson_tx = vJson_tx.Replace("@P03", vSel_e);
-
                 vDt_add = vClss._get_json2dt("'", vJson_tx);
+                vDt_add.Rows[0]["P01"] = uC_01_YM.sEdit;
+                vDt_add.Rows[0]["P02"] = vSel_s;
+                vDt_add.Rows[0]["P03"] = vSel_e;
+
                 vPostman = vClss.fnPutDt2Json(vPgm_nm, vJson_nm, vJson_tr, vDt_add);
                 
                 // With no user id typed, P04 is "1" and the normal request is built. With a user
                 // id, P04 is "0" and the request is built by fnPutDt2Json_M, which also receives
                 // that id.
                 if(vUid.Length == 0 ) {
-                    vJson_tx = vJson_tx.Replace("@P04", "1");
-                    vJson_tx = vJson_tx.Replace("@P05", lb_uKind.Text);
+                    vDt_add.Rows[0]["P04"] = "1";
+                    vDt_add.Rows[0]["P05"] = lb_uKind.Text;
 
-                    vDt_add = vClss._get_json2dt("'", vJson_tx);
                     vPostman = vClss.fnPutDt2Json(vPgm_nm, vJson_nm, vJson_tr, vDt_add);
                 
                 }else{
-                    vJson_tx = vJson_tx.Replace("@P04", "0");
-                    vJson_tx = vJson_tx.Replace("@P05", lb_uKind.Text);
+                    vDt_add.Rows[0]["P04"] = "0";
+                    vDt_add.Rows[0]["P05"] = lb_uKind.Text;
 
-                    vDt_add = vClss._get_json2dt("'", vJson_tx);
                     vPostman = vClss.fnPutDt2Json_M(vUid, vPgm_nm, vJson_nm, vJson_tr, vDt_add);
                 }
 
@@ -571,7 +571,14 @@ namespace XpHubAppM
                 }
 
             }
-            catch (Exception f) { vClss.put_log("ERR", "btn_01_01_Click", f.Message.ToString()); }
+            catch (Exception f)
+            {
+                // A failed lookup hides the progress image, clears the grid and says why.
+                fnProBar(false);
+                uGrid01_01.DataSource = null;
+                vClss.put_log("ERR", "btn_01_01_Click", f.Message.ToString());
+                this.Base_Message(f.Message.ToString());
+            }
             finally
             {
                 // Every temporary table is disposed here, on both success and failure. The grid is
