@@ -24,7 +24,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Parse_keeps_the_history_dates_that_arrive_wrapped_in_quotes()
+        public void Parse_keeps_the_quotes_inside_a_value()
         {
             DataTable dt = comm._get_json2dt("'", "{'P01':'BILL','P02':''20261201'','P03':''20261213''}");
             Assert.Equal(new object[] { "BILL", "'20261201'", "'20261213'" }, dt.Rows.Cast<DataRow>().Single().ItemArray);

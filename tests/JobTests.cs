@@ -76,6 +76,25 @@ namespace Tests
         }
 
         [Fact]
+        public void Lookup_that_fails_hides_the_progress_clears_the_grid_and_says_why()
+        {
+            site.Approve();
+            Ui.Run(() =>
+            {
+                Screen s = Lookup();
+                s.Get<Control>("uC_01_Dong_S").Text = "0104";
+                s.Get<Control>("uC_01_Dong_E").Text = "0104";
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    s.Click("btn_01_01");
+                    Assert.Contains("미납", dialogs.Seen.Single());
+                }
+                Assert.Null(s.Rows(grid));
+                Assert.False(s.Get<Control>("uProg").Visible);
+            });
+        }
+
+        [Fact]
         public void Grid_editing_formats_a_typed_phone_and_ticks_its_row()
         {
             site.Approve();

@@ -77,13 +77,19 @@ namespace Tests
             };
         }
 
-        /// <summary>Four households of 가나아파트 (an 11-digit, a 10-digit, an empty and a malformed phone) and one of 다라아파트.</summary>
+        /// <summary>
+        /// Four households of 가나아파트 (an 11-digit phone past int's range, a 10-digit, an empty and a malformed one), one
+        /// in its building 0104 whose arrears are not a number, and one of 다라아파트.
+        /// </summary>
         public static IEnumerable<object> Households()
         {
-            yield return Household("A0001", "202611", "0101", "0101", "1", "01012345678", "5");
+            yield return Household("A0001", "202611", "0101", "0101", "1", "07012345678", "5");
             yield return Household("A0001", "202611", "0101", "0102", "2", "0212345678", "3");
             yield return Household("A0001", "202611", "0102", "0101", "1", "", "1");
             yield return Household("A0001", "202611", "0103", "0101", "2", "010-89-012", "4");
+            Dictionary<string, string> unread = Household("A0001", "202611", "0104", "0101", "1", "01055556666", "5");
+            unread["미납액"] = "";
+            yield return unread;
             yield return Household("A0002", "202610", "0201", "0101", "1", "010-2222-3333", "6");
         }
 

@@ -208,13 +208,6 @@ namespace NoticeServer
             return found != null ? Get(found, "명칭") : code;
         }
 
-        /// <summary>Keeps the digits of a date such as '20261213' or 2026/12/13 (yyyyMMdd).</summary>
-        static string Digits(string s)
-        {
-            string d = new string((s ?? "").Where(c => c >= '0' && c <= '9').ToArray());
-            return d.Length > 8 ? d.Substring(0, 8) : d;
-        }
-
         static string Stamp(DateTime t) => t.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
         // ---- endpoints ----
@@ -294,7 +287,7 @@ namespace NoticeServer
 
         static string History(Req req, Dictionary<string, string> complex)
         {
-            string type = req.P("P01"), from = Digits(req.P("P02")), to = Digits(req.P("P03"));
+            string type = req.P("P01"), from = req.P("P02"), to = req.P("P03");
             string id = Get(complex, "식별번호");
             var rows = sends
                 .Where(s => s.Type == type && s.ComplexId == id)
