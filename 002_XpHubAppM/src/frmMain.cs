@@ -460,8 +460,7 @@ namespace XpHubAppM
                 {
 
                     // The progress indicator is turned off on the no-data path, on the success
-                    // path and when an exception is caught, which also clears the grid and is
-                    // shown.
+                    // path and in the catch, which also clears the grid and shows the error.
                     fnProBar(true);
 
                     try
