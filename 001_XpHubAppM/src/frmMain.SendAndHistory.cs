@@ -647,11 +647,11 @@ namespace XpHubAppM
             frmAptInfo fi = new frmAptInfo();
             fi.lb_uCode.Text = lb_uCode.Text;  //local
             fi.lb_uKind.Text = lb_uKind.Text;
-            fi.FormSendEvent += new frmAptInfo.FormSendDataHandler(DieaseUpdateEventMethod);
+            fi.FormSendEvent += new frmAptInfo.FormSendDataHandler(AptInfoUpdateEventMethod);
             fi.ShowDialog();
         }
 
-        private void DieaseUpdateEventMethod(object sender)
+        private void AptInfoUpdateEventMethod(object sender)
         {
             string sparam = sender.ToString();
             // The server label is read from the first row of the token table. That row must exist,

@@ -678,7 +678,7 @@ namespace XpHubAppM
             frmAptInfo div = new frmAptInfo();
             div.lb_uCode.Text = lb_uCode.Text;
             div.lb_uKind.Text = lb_uKind.Text;
-            div.FormSendEvent += new frmAptInfo.FormSendDataHandler(DieaseUpdateEventMethod);
+            div.FormSendEvent += new frmAptInfo.FormSendDataHandler(AptInfoUpdateEventMethod);
             div.ShowDialog();
         }
 
@@ -687,7 +687,7 @@ namespace XpHubAppM
         /// exactly one row parses. Both grids are cleared first because their data belongs to the
         /// previous settings.
         /// </summary>
-        private void DieaseUpdateEventMethod(object sender)
+        private void AptInfoUpdateEventMethod(object sender)
         {
             string _recv = sender.ToString();
             string _server = XpHubM_Global.usersTable.XPHUB_TOKEN.Rows[0]["서버"].ToString();
