@@ -320,11 +320,11 @@ namespace XpHubAppM
             btn_99_99.Appearance.BackColor = Color.FromArgb(120, 120, 120, 140);
             btn_99_99.Appearance.Options.UseBackColor = true;
 
-            foreach (XpHubM_Controls.uGridColumn grid in gridView02_99.Columns)
+            foreach (XpHubM_Controls.uGridColumn col in gridView02_99.Columns)
             {
-                grid.AppearanceHeader.Font = new Font("Segoe", 10F);
-                grid.AppearanceHeader.BackColor = Color.FromArgb(110, 16, 43, 120);
-                grid.AppearanceHeader.ForeColor = Color.White;
+                col.AppearanceHeader.Font = new Font("Segoe", 10F);
+                col.AppearanceHeader.BackColor = Color.FromArgb(110, 16, 43, 120);
+                col.AppearanceHeader.ForeColor = Color.White;
                 Application.DoEvents();
             }
 
@@ -334,33 +334,33 @@ namespace XpHubAppM
         {
             bool bShow = false;
 
-            string bServer = "";
+            string sServer = "";
 
             clss_comm uTil = new clss_comm();
             clss_api uAPI = new clss_api();
 
-            DataTable dt1 = new DataTable();
+            DataTable dt_certify = new DataTable();
             lb_Event.Text = "0";
 
             try 
             {
                 // An empty certification result means the user has no rights to this program, so
                 // the application shuts down before any of the fields below are read.
-                dt1 = uAPI.getDtCertify("");
+                dt_certify = uAPI.getDtCertify("");
                 
-                if (dt1.Rows.Count == 0)
+                if (dt_certify.Rows.Count == 0)
                 {
                     fnAppExit(1);
                     return;
                 }
 
                 #region 0. 변수 선언
-                bServer = usersTable.XPHUB_TOKEN.Rows[0]["서버"].ToString();
+                sServer = usersTable.XPHUB_TOKEN.Rows[0]["서버"].ToString();
 
-                lb_tel.Text = dt1.Rows[0]["전화번호"].ToString();
-                lb_Event.Text = dt1.Rows[0]["이벤트"].ToString();
-                lb_uCode.Text = dt1.Rows[0]["아파트코드"].ToString();
-                lb_uKind.Text = dt1.Rows[0]["메뉴권한"].ToString();
+                lb_tel.Text = dt_certify.Rows[0]["전화번호"].ToString();
+                lb_Event.Text = dt_certify.Rows[0]["이벤트"].ToString();
+                lb_uCode.Text = dt_certify.Rows[0]["아파트코드"].ToString();
+                lb_uKind.Text = dt_certify.Rows[0]["메뉴권한"].ToString();
 
                 // The button btn_01_77 is shown only when the menu right is A, S or I, compared
                 // without regard to case.
@@ -370,11 +370,11 @@ namespace XpHubAppM
                 #endregion
 
                 this.Text = "▒ XpHUB 미납 알림톡 - [" + usersTable.XPHUB_TOKEN.Rows[0]["업체명"].ToString() + " ☏ " + lb_tel.Text + 
-                            "] - [서버 " + bServer + "]";
+                            "] - [서버 " + sServer + "]";
 
                 // When option 01 is "0", frm_init_01 hides the overdue-amount columns and widens
                 // the name column.
-                if (dt1.Rows[0]["옵션01"].ToString() == "0") bShow = false;
+                if (dt_certify.Rows[0]["옵션01"].ToString() == "0") bShow = false;
                 else bShow = true;
 
                 frm_init_00(bShow);
@@ -407,7 +407,7 @@ namespace XpHubAppM
             {
                 // The field values copied into labels are plain strings, so the certification
                 // table can be disposed here without affecting them.
-                if (dt1 != null) { dt1.Dispose(); dt1 = null; }
+                if (dt_certify != null) { dt_certify.Dispose(); dt_certify = null; }
 
                 if (uAPI != null) uAPI = null;
                 if (uTil != null) uTil = null;
@@ -432,11 +432,10 @@ namespace XpHubAppM
             string param01 = "";
 
             string uid = txt_uid.Text.Trim();
-            string di_Server = XpHubM_Global.usersTable.XPHUB_TOKEN.Rows[0]["서버"].ToString();
 
-            DataTable dt1 = new DataTable();
-            DataTable dt2 = new DataTable();
-            DataTable dt3 = new DataTable();
+            DataTable dt_certify = new DataTable();
+            DataTable dt_arg = new DataTable();
+            DataTable dt_return = new DataTable();
         
             clss_comm uTil = new clss_comm();
             clss_api uAPI = new clss_api();
@@ -450,9 +449,9 @@ namespace XpHubAppM
             }
             else
             {
-                dt1 = uAPI.getDtCertify("");
+                dt_certify = uAPI.getDtCertify("");
                 
-                if (dt1.Rows.Count == 0)
+                if (dt_certify.Rows.Count == 0)
                 {
                     fnAppExit(1);
                 }
@@ -507,33 +506,33 @@ namespace XpHubAppM
                         // in the parsed row, not dropped into the text, so a value that contains
                         // C_SEPAR stays one value and cannot add or change fields.
                         param01 += "{'P01':'@P01','P02':'@P02','P03':'@P03','P04':'@P04','P05':'@P05','P06':'@P06','P07':'@P07'}";
-                        dt2 = uTil._get_json2dt(C_SEPAR, param01);
-                        dt2.Rows[0]["P01"] = P01;
-                        dt2.Rows[0]["P02"] = P02;
-                        dt2.Rows[0]["P03"] = P03;
-                        dt2.Rows[0]["P04"] = P04;
-                        dt2.Rows[0]["P05"] = P05;
-                        dt2.Rows[0]["P07"] = lb_uKind.Text;
+                        dt_arg = uTil._get_json2dt(C_SEPAR, param01);
+                        dt_arg.Rows[0]["P01"] = P01;
+                        dt_arg.Rows[0]["P02"] = P02;
+                        dt_arg.Rows[0]["P03"] = P03;
+                        dt_arg.Rows[0]["P04"] = P04;
+                        dt_arg.Rows[0]["P05"] = P05;
+                        dt_arg.Rows[0]["P07"] = lb_uKind.Text;
 
                         // P06 tells the server which builder made the request: "1" when no user id
                         // was typed (fnPutDt2Json), "0" when one was given (fnPutDt2Json_M
                         // together with that id).
                         if (uid.Length == 0) 
                         {
-                            dt2.Rows[0]["P06"] = "1";
+                            dt_arg.Rows[0]["P06"] = "1";
 
-                            json = uTil.fnPutDt2Json(AsmName, pMenu, pType, dt2);
+                            json = uTil.fnPutDt2Json(AsmName, pMenu, pType, dt_arg);
                         }
                         else
                         {
-                            dt2.Rows[0]["P06"] = "0";
+                            dt_arg.Rows[0]["P06"] = "0";
 
-                            json = uTil.fnPutDt2Json_M(uid, AsmName, pMenu, pType, dt2);
+                            json = uTil.fnPutDt2Json_M(uid, AsmName, pMenu, pType, dt_arg);
                         }
 
-                        dt3 = uAPI.api_url(C_SEPAR, "get-data", json);
+                        dt_return = uAPI.api_url(C_SEPAR, "get-data", json);
 
-                        if (dt3.Rows.Count == 0)
+                        if (dt_return.Rows.Count == 0)
                         {
                             fnProBar(false);
                             uGrid02_01.DataSource = null;
@@ -548,7 +547,7 @@ namespace XpHubAppM
                             // The clone copies only the schema, with no rows, so the column types
                             // can still be changed below; ADO.NET refuses a DataType change once a
                             // column holds data.
-                            DataTable dtClone = dt3.Clone();
+                            DataTable dtClone = dt_return.Clone();
 
                             // "선택" is the checkbox column that the GridCheckMarksSelection from
                             // frm_init_01 is bound to. Its FieldName must stay "선택", because the
@@ -574,7 +573,7 @@ namespace XpHubAppM
                             // Rows are copied one by one into the retyped clone; each imported row
                             // gets the clone's column types, and the added "선택" column starts from
                             // its default.
-                            foreach (System.Data.DataRow row in dt3.Rows)
+                            foreach (System.Data.DataRow row in dt_return.Rows)
                             {
                                 dtClone.ImportRow(row);
                             }
@@ -585,20 +584,20 @@ namespace XpHubAppM
                             this.uGrid02_01.DataSource = dtClone;
                             this.Base_GridReadMode(gridView02_01, true, false);
 
-                            foreach (XpHubM_Controls.uGridColumn grid in gridView02_01.Columns)
+                            foreach (XpHubM_Controls.uGridColumn col in gridView02_01.Columns)
                             {
                                 // Only the selection checkbox and the phone number stay editable,
                                 // so staff can pick recipients and correct a number; every other
                                 // column is read-only.
-                                if (grid.FieldName == "선택" || grid.FieldName == "전화번호")
+                                if (col.FieldName == "선택" || col.FieldName == "전화번호")
                                 {
-                                    grid.OptionsColumn.AllowEdit = true;
-                                    grid.OptionsColumn.ReadOnly = false;
+                                    col.OptionsColumn.AllowEdit = true;
+                                    col.OptionsColumn.ReadOnly = false;
                                 }
                                 else
                                 {
-                                    grid.OptionsColumn.AllowEdit = false;
-                                    grid.OptionsColumn.ReadOnly = true;
+                                    col.OptionsColumn.AllowEdit = false;
+                                    col.OptionsColumn.ReadOnly = true;
                                 }
                             }
 
@@ -622,9 +621,9 @@ namespace XpHubAppM
                     {
                         // The returned tables are disposed here. dtClone is not disposed, because
                         // it is still the grid's DataSource after this method returns.
-                        if (dt1 != null) { dt1.Dispose(); dt1 = null; }
-                        if (dt2 != null) { dt2.Dispose(); dt2 = null; }
-                        if (dt3 != null) { dt3.Dispose(); dt3 = null; }
+                        if (dt_certify != null) { dt_certify.Dispose(); dt_certify = null; }
+                        if (dt_arg != null) { dt_arg.Dispose(); dt_arg = null; }
+                        if (dt_return != null) { dt_return.Dispose(); dt_return = null; }
 
                         if (uTil != null) uTil = null;
                         if (uAPI != null) uAPI = null;
