@@ -25,16 +25,15 @@ namespace XpHubAppM
         /// </summary>
         private void btn_01_02_Click(object sender, EventArgs e)
         {
-            bool _gwan = false;
+            bool _selected = false;
             int _seq = 0;
             long _check_telno = 0;
             // Template for one object. Single quotes stand in for JSON double quotes, matching the
             // "'" quote argument passed to _get_json2dt.
             string _att = @"'P01':'@P01','P02':'@P02','P03':'@P03','P04':'@P04','P05':'@P05','P06':'@P06','P07':'@P07','P08':'@P08','P09':'@P09','P10':'@P10'";
             string _json = "", _tel_no = string.Empty;
-            string _uid = txt_uid.Text.Trim();
 
-            DataTable _doro = new DataTable();
+            DataTable dt_grid = new DataTable();
             DataTable dt_return_02 = new DataTable(), dt_certify = new DataTable();
 
             clss_comm _comm = new clss_comm();
@@ -63,19 +62,19 @@ namespace XpHubAppM
                 // is in the DataTable before the rows are read.
                 gridView02_01.FocusedColumn = gridView02_01.Columns[0];
 
-                _doro = (DataTable)uGrid02_01.DataSource;
+                dt_grid = (DataTable)uGrid02_01.DataSource;
 
-                if (_doro == null) { Base_Message("데이터가 없습니다.!"); return; }
+                if (dt_grid == null) { Base_Message("데이터가 없습니다.!"); return; }
 
                 fnProBar(true);
 
-                foreach (DataRow _row in _doro.Rows)
+                foreach (DataRow _row in dt_grid.Rows)
                 {
                     // bool.Parse throws on an empty or non-boolean value, which jumps to the catch
                     // that logs and shows the error.
-                    _gwan = bool.Parse(_row["선택"].ToString());
+                    _selected = bool.Parse(_row["선택"].ToString());
 
-                    if (_gwan)
+                    if (_selected)
                     {
                         _tel_no = _row["전화번호"].ToString();
                         // Dashes are removed so a formatted number such as 010-1234-5678 becomes
@@ -170,11 +169,11 @@ namespace XpHubAppM
             }
             finally
             {
-                // _doro is the grid's own DataTable, so disposing it affects the grid's data
+                // dt_grid is the grid's own DataTable, so disposing it affects the grid's data
                 // source.
                 if (dt_certify != null) { dt_certify.Dispose(); dt_certify = null; }
                 if (dt_return_02 != null) { dt_return_02.Dispose(); dt_return_02 = null; }
-                if (_doro != null) { _doro.Dispose(); _doro = null; }
+                if (dt_grid != null) { dt_grid.Dispose(); dt_grid = null; }
                 _comm = null; _api = null;
             }
         }
@@ -257,7 +256,7 @@ namespace XpHubAppM
         }
         #endregion
 
-        #region 탑재 무공해 사업
+        #region 도움말
         /// <summary>
         /// 약관 열기
         /// </summary>
@@ -470,10 +469,10 @@ namespace XpHubAppM
         /// <param name="uid"></param>
         private void fnEvent(string uid)
         {
-            frmEvent div = new frmEvent();
-            div.Owner = this;
-            div.txt_uid.Text = uid;
-            div.ShowDialog();
+            frmEvent fle = new frmEvent();
+            fle.Owner = this;
+            fle.txt_uid.Text = uid;
+            fle.ShowDialog();
         }
 
         /// <summary>
@@ -554,19 +553,19 @@ namespace XpHubAppM
                 dt_data.Columns.Remove("등록일자");
                 dt_data.Columns.Remove("URL");
 
-                SaveFileDialog ofdlg = new SaveFileDialog();
-                ofdlg.InitialDirectory = "C:\\";
-                ofdlg.Title = "다른 이름으로 저장";
-                ofdlg.Filter = "엑셀문서(*.xls)|*.xls";
-                ofdlg.DefaultExt = "xls";
-                ofdlg.CheckPathExists = true;
-                ofdlg.AddExtension = false;
+                SaveFileDialog savefiledialog = new SaveFileDialog();
+                savefiledialog.InitialDirectory = "C:\\";
+                savefiledialog.Title = "다른 이름으로 저장";
+                savefiledialog.Filter = "엑셀문서(*.xls)|*.xls";
+                savefiledialog.DefaultExt = "xls";
+                savefiledialog.CheckPathExists = true;
+                savefiledialog.AddExtension = false;
 
-                if (ofdlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                if (savefiledialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     int rowCount = dt_data.Rows.Count;
 
-                    _saveFileName = ofdlg.FileName;
+                    _saveFileName = savefiledialog.FileName;
 
                     // HSSF writes the legacy .xls format that matches the dialog filter.
                     NPOI.HSSF.UserModel.HSSFWorkbook workbook = NPOI.HSSF.UserModel.HSSFWorkbook.Create(NPOI.HSSF.Model.InternalWorkbook.CreateWorkbook());
@@ -660,10 +659,10 @@ namespace XpHubAppM
                     }
                     else
                     {
-                        webView div = new webView();
-                        div.Owner = this;
-                        div.View.Navigate(_url);
-                        div.ShowDialog();
+                        webView wv = new webView();
+                        wv.Owner = this;
+                        wv.View.Navigate(_url);
+                        wv.ShowDialog();
                     }
                 }
             }
@@ -675,11 +674,11 @@ namespace XpHubAppM
         #region 정보수정
         private void btn_01_77_Click(object sender, EventArgs e)
         {
-            frmAptInfo div = new frmAptInfo();
-            div.lb_uCode.Text = lb_uCode.Text;
-            div.lb_uKind.Text = lb_uKind.Text;
-            div.FormSendEvent += new frmAptInfo.FormSendDataHandler(AptInfoUpdateEventMethod);
-            div.ShowDialog();
+            frmAptInfo fi = new frmAptInfo();
+            fi.lb_uCode.Text = lb_uCode.Text;
+            fi.lb_uKind.Text = lb_uKind.Text;
+            fi.FormSendEvent += new frmAptInfo.FormSendDataHandler(AptInfoUpdateEventMethod);
+            fi.ShowDialog();
         }
 
         /// <summary>
@@ -725,13 +724,13 @@ namespace XpHubAppM
         private void gridView02_01_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
 
-            DevExpress.XtraGrid.Views.Grid.GridView M = sender as DevExpress.XtraGrid.Views.Grid.GridView;
+            DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 
             clss_comm _comm = new clss_comm();
 
-            if (M != null)
+            if (view != null)
             {
-                DataRow row = M.GetFocusedDataRow();
+                DataRow row = view.GetFocusedDataRow();
 
                 // Only detached or newly added rows have their phone formatted and become checked.
                 if (row.RowState == DataRowState.Detached || row.RowState == DataRowState.Added)
@@ -750,7 +749,7 @@ namespace XpHubAppM
                         row["선택"] = true;
                     }
 
-                    M.UpdateCurrentRow();
+                    view.UpdateCurrentRow();
                 }
 
                 gridView02_01.GetFocusedDataRow().EndEdit();
