@@ -28,7 +28,6 @@ namespace XpHubAppM
             string sdata = "'P01':'@P01','P02':'@P02','P03':'@P03','P04':'@P04','P05':'@P05','P06':'@P06'";
             string strU = "";
             string xtel = string.Empty;
-            string suid = txt_uid.Text.Trim();
 
             DataTable dt = new DataTable();
             DataTable dtResult = new DataTable();

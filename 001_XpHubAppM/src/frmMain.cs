@@ -320,7 +320,7 @@ namespace XpHubAppM
         {
             // Amount columns stay hidden unless the certify row's 옵션01 allows them.
             Boolean vShow = false;
-            String vSrver = "";
+            String vServer = "";
 
             clss_comm vClss = new clss_comm();
             clss_api vClss_api = new clss_api();
@@ -345,7 +345,7 @@ namespace XpHubAppM
                 }
 
                 /* 서버명 */
-                vSrver= usersTable.XPHUB_TOKEN.Rows[0]["서버"].ToString();
+                vServer= usersTable.XPHUB_TOKEN.Rows[0]["서버"].ToString();
 
                 lb_tel.Text = vDt_add.Rows[0]["전화번호"].ToString();
                 lb_Event.Text = vDt_add.Rows[0]["이벤트"].ToString();
@@ -362,7 +362,7 @@ namespace XpHubAppM
                 /* APP TITLE */
                 this.Text = "▒ XpHUB 고지서 알림톡 - " + "[" + usersTable.XPHUB_TOKEN.Rows[0]["업체명"].ToString() + " ☏ " +
                                                             lb_tel.Text  + "]" +
-                                                          " - [서버 " + vSrver + "]";
+                                                          " - [서버 " + vServer + "]";
 
                 // Only the exact text "0" hides the amounts. Any other value, including an empty
                 // one, shows them.
@@ -419,7 +419,7 @@ namespace XpHubAppM
             String vUid = txt_uid.Text.Trim();
 
 
-            DataTable vDt_tos = new DataTable();
+            DataTable vDt_cert = new DataTable();
             DataTable vDt_add = new DataTable();
             DataTable vDt_out = new DataTable();
 
@@ -434,8 +434,8 @@ namespace XpHubAppM
                 return;
             }
 
-            vDt_tos = vClss_api.getDtCertify("");
-            if (vDt_tos.Rows.Count == 0)
+            vDt_cert = vClss_api.getDtCertify("");
+            if (vDt_cert.Rows.Count == 0)
             {
                 fnAppExit(1);
                 return;
@@ -583,16 +583,16 @@ namespace XpHubAppM
             {
                 // Every temporary table is disposed here, on both success and failure. The grid is
                 // bound to vDt_new, which is not disposed here.
-                if (vDt_tos != null)
+                if (vDt_cert != null)
                 {
-                    vDt_tos.Dispose();
-                    vDt_tos = null; ;
+                    vDt_cert.Dispose();
+                    vDt_cert = null;
                 }
 
                 if (vDt_add != null)
                 {
                     vDt_add.Dispose();
-                    vDt_add = null; ;
+                    vDt_add = null;
                 }
 
                 if (vDt_out != null)
