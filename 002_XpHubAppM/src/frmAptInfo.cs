@@ -69,10 +69,10 @@ namespace XpHubAppM
 
         private void SetDoubleBuffered(System.Windows.Forms.Control ctrl, bool settings)
         {
-            Type dgvtype = ctrl.GetType();
+            Type ctrlType = ctrl.GetType();
             // DoubleBuffered is protected on Control, so it is set through reflection; GetProperty
             // returns null if the name is absent, which would make SetValue throw.
-            PropertyInfo pi = dgvtype.GetProperty("DoubleBuffered",
+            PropertyInfo pi = ctrlType.GetProperty("DoubleBuffered",
                     BindingFlags.Instance | BindingFlags.NonPublic);
             pi.SetValue(ctrl, settings, null);
         }
@@ -85,9 +85,8 @@ namespace XpHubAppM
             string sTask = "SEL_01";
             string sAction = "H_S00_9999";
             string sPara = "";
-            string sDsName = "";
             clss_comm cm = new clss_comm();
-            clss_api pi = new clss_api();
+            clss_api api = new clss_api();
 
             // 자료 저장할 Table Buffer 선언
             DataTable dt = new DataTable();
@@ -123,7 +122,7 @@ namespace XpHubAppM
                     sJsonData = cm.fnPutDt2Json_M("", sAction, sProject, sTask, dt_main);
 
                     // REST API 로 전송
-                    dt = pi.api_url("'", "get-mdata", sJsonData);
+                    dt = api.api_url("'", "get-mdata", sJsonData);
 
                     if (dt.Rows.Count > 0)
                     {
@@ -163,7 +162,7 @@ namespace XpHubAppM
                 finally
                 {
                     bSearch = false;
-                    if (pi != null) { pi = null; }
+                    if (api != null) { api = null; }
                     if (cm != null) { cm = null; }
                     if (dt != null) { dt.Dispose(); dt = null; }
                     if (dt_main != null) { dt_main.Dispose(); dt_main = null; }
@@ -209,7 +208,6 @@ namespace XpHubAppM
             // which is normally the same row after a double-click.
             if (List_Apt.SelectedItems.Count == 1 && !bSearch)
             {
-                ListView.SelectedListViewItemCollection slist = List_Apt.SelectedItems;
                 int pos = List_Apt.FocusedItem.Index;
                 
 
