@@ -219,7 +219,6 @@ namespace XpHubAppM
             uGroup1.AppearanceCaption.ForeColor = Color.Blue;
 
             La_01_01.Font = new Font("Segoe UI", 10F, FontStyle.Bold);
-            La_01_01.Font = new Font("Segoe UI", 10F, FontStyle.Bold);
             La_01_02.Font = new Font("Segoe UI", 10F, FontStyle.Bold);
             La_01_03.Font = new Font("Segoe UI", 10F, FontStyle.Bold);
             La_01_04.Font = new Font("Segoe UI", 10F, FontStyle.Bold);
